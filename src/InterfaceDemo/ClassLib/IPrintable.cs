@@ -1,0 +1,7 @@
+namespace InterfaceDemo.ClassLib
+{
+    public interface IPrintable
+    {
+        string Print();
+    }
+}
